@@ -1,0 +1,27 @@
+using UnityEngine;
+using UnityEngine.UI;
+
+public class MySounds : MonoBehaviour
+{
+    public AudioClip GameOverClip;
+    public AudioClip LevelCompleteClip;
+
+    // Start is called before the first frame update
+    void Start()
+    {
+        AudioSource ss = GetComponent<AudioSource>();
+
+
+        // Needs Text and AudioSource on this object; only these two exact texts play a clip.
+        if (GetComponent<Text>().text == "LevelCompleted!")
+        {
+            ss.clip = LevelCompleteClip;
+            ss.Play();
+        }
+        else if (GetComponent<Text>().text == "LevelFailed!")
+        {
+            ss.clip = GameOverClip;
+            ss.Play();
+        }
+    }
+}
