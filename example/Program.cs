@@ -1,4 +1,4 @@
-// Does Unity's part: builds the scene, calls each script's Start, then calls the button method named on each line typed.
+// Does Unity's part: builds the scene, calls each script's Start, then the button method named on each line typed.
 using System;
 using System.Linq;
 using System.Reflection;
@@ -8,8 +8,8 @@ using UnityEngine.UI;
 
 new GameObject("GameManager").AddComponent<GameManager>();
 manager menu = new GameObject("Menu").AddComponent<manager>();
-menu.ExitPanel = new GameObject("ExitPanel") { activeSelf = false };
-menu.NoAdsPanel = new GameObject("NoAdsPanel") { activeSelf = false };
+menu.ExitPanel = new GameObject("ExitPanel");
+menu.NoAdsPanel = new GameObject("NoAdsPanel");
 new GameObject("Tip").AddComponent<TipMenu>();
 GameObject result = new GameObject("Result");
 result.AddComponent<Text>().text = args.FirstOrDefault();

@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine (a host, not rebuilt): only what src/ and the example call; it prints what is done to it.
+// Stand-in for the Unity engine (not rebuilt): only what src/ and the example call; it prints what is done to it.
 using System;
 using System.Collections.Generic;
 using System.IO;
@@ -15,12 +15,11 @@ namespace UnityEngine
     {
         public static List<GameObject> scene = new List<GameObject>();
         public string name;
-        public bool activeSelf = true;
         public List<object> components = new List<object>();
 
         public GameObject(string name) { this.name = name; scene.Add(this); }
 
-        public static GameObject Find(string name) { return scene.Find(o => o.activeSelf && o.name == name); }
+        public static GameObject Find(string name) { return scene.Find(o => o.name == name); }
 
         public T GetComponent<T>() { return (T)components.Find(c => c is T); }
 
@@ -32,14 +31,9 @@ namespace UnityEngine
             return component;
         }
 
-        public void SetActive(bool value)
-        {
-            activeSelf = value;
-            Console.WriteLine(name + (value ? " shown" : " hidden"));
-        }
+        public void SetActive(bool value) { Console.WriteLine(name + (value ? " shown" : " hidden")); }
     }
 
-    // A file a key in the working folder, so values last from run to run.
     public static class PlayerPrefs
     {
         public static int GetInt(string key) { return File.Exists(key + ".pref") ? int.Parse(File.ReadAllText(key + ".pref")) : 0; }
@@ -77,7 +71,4 @@ namespace UnityEngine.UI
     public class Text { public string text; }
 }
 
-namespace UnityEngine.SceneManagement
-{
-    public class SceneManager { }
-}
+namespace UnityEngine.SceneManagement { }
