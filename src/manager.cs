@@ -21,6 +21,16 @@ public class manager : MonoBehaviour
         // Loading starts here so a video may be ready when btnvideoAd runs.
         RequestRewardBasedVideo();
         data = new GameData();
+        rewardBasedVideo.OnAdRewarded += (sender, args) =>
+        {
+            // Adds 5 points, e.g. 20 becomes 25, then stores the total in data before Save and
+            // Load.
+            GameObject.Find("GameManager").GetComponent<GameManager>().points = GameObject.Find("GameManager").GetComponent<GameManager>().points + 5;
+            data.setPoints(GameObject.Find("GameManager").GetComponent<GameManager>().points);
+            GameObject.Find("GameManager").GetComponent<GameManager>().Save();
+            GameObject.Find("GameManager").GetComponent<GameManager>().Load();
+        };
+        rewardBasedVideo.OnAdClosed += (sender, args) => RequestRewardBasedVideo();
     }
 
     private void RequestRewardBasedVideo()
@@ -60,12 +70,6 @@ public class manager : MonoBehaviour
         if(rewardBasedVideo.IsLoaded())
         {
             rewardBasedVideo.Show();
-            // Adds 5 points, e.g. 20 becomes 25, then stores the total in data before Save and
-            // Load.
-            GameObject.Find("GameManager").GetComponent<GameManager>().points = GameObject.Find("GameManager").GetComponent<GameManager>().points + 5;
-            data.setPoints(GameObject.Find("GameManager").GetComponent<GameManager>().points);
-            GameObject.Find("GameManager").GetComponent<GameManager>().Save();
-            GameObject.Find("GameManager").GetComponent<GameManager>().Load();
         }
         else { NoAdsPanel.SetActive(true); }
         

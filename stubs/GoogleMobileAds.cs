@@ -1,4 +1,4 @@
-// Stand-in for the ad services (not rebuilt): no network; LoadAd readies one video, and Show uses it up.
+// Stand-in for the ad services (not rebuilt): a video loads unless OFFLINE is set, and plays to the end.
 using System;
 
 namespace GoogleMobileAds.Api
@@ -11,11 +11,12 @@ namespace GoogleMobileAds.Api
     public class RewardBasedVideoAd
     {
         public static RewardBasedVideoAd Instance = new RewardBasedVideoAd();
+        public event EventHandler OnAdRewarded, OnAdClosed;
         bool loaded;
 
-        public void LoadAd(AdRequest request, string adUnitId) { loaded = true; }
+        public void LoadAd(AdRequest request, string adUnitId) { loaded = Environment.GetEnvironmentVariable("OFFLINE") == null; }
         public bool IsLoaded() { return loaded; }
-        public void Show() { loaded = false; Console.WriteLine("video ad"); }
+        public void Show() { loaded = false; Console.WriteLine("video ad"); OnAdRewarded?.Invoke(this, null); OnAdClosed?.Invoke(this, null); }
     }
 }
 
