@@ -1,4 +1,4 @@
-// Stand-in for the Unity engine (not rebuilt): only what src/ and the example call; it prints what is done to it.
+// Stand-in for the Unity engine (not rebuilt): it prints what is done to it.
 using System;
 using System.Collections.Generic;
 using System.IO;
