@@ -9,7 +9,7 @@ public class manager : MonoBehaviour
     private RewardBasedVideoAd rewardBasedVideo;
     private GameData data;
     public GameObject ExitPanel;
-    int i;
+    int adShown;
 
     public GameObject NoAdsPanel;
 
@@ -51,15 +51,15 @@ public class manager : MonoBehaviour
 
     public void btnYes()
     {
-        // i starts at 0, so the first Yes shows an interstitial; later presses quit, as i is never
+        // adShown starts at 0, so the first Yes shows an interstitial; later presses quit, as adShown is never
         // reset.
-        if (i == 0)
+        if (adShown == 0)
         {
            
-            i = 1;
+            adShown = 1;
             AdmobVNTIS_Interstitial._showInterstitialImmediately();
         }
-        else if (i == 1)
+        else if (adShown == 1)
             Application.Quit();
     }
 
