@@ -9,19 +9,19 @@ public class MySounds : MonoBehaviour
     // Start is called before the first frame update
     void Start()
     {
-        AudioSource ss = GetComponent<AudioSource>();
+        AudioSource source = GetComponent<AudioSource>();
 
 
         // Needs Text and AudioSource on this object; only these two exact texts play a clip.
         if (GetComponent<Text>().text == "LevelCompleted!")
         {
-            ss.clip = LevelCompleteClip;
-            ss.Play();
+            source.clip = LevelCompleteClip;
+            source.Play();
         }
         else if (GetComponent<Text>().text == "LevelFailed!")
         {
-            ss.clip = GameOverClip;
-            ss.Play();
+            source.clip = GameOverClip;
+            source.Play();
         }
     }
 }
